@@ -1,0 +1,10 @@
+namespace DalreLiaCommon.BasicType
+{
+    public static class ObjectExtensions
+    {
+        public static bool IsNull(this object obj)
+        {
+            return obj == null;
+        }
+    }
+}
