@@ -139,7 +139,7 @@ namespace MaterialSkin.Controls
             var scheme = MaterialSkinManager.Instance.ColorScheme;
             e.Graphics.Clear(scheme == null ? BackColor : scheme.PrimaryColor);
             if (baseTabControl == null) return;
-            var format = new StringFormat {Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center};
+            using (var format = new StringFormat {Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center})
             using (var brush = new SolidBrush(ForeColor))
                 for (var i = 0; i < baseTabControl.TabPages.Count; i++)
                 {
