@@ -21,7 +21,7 @@ namespace SolteLor
     {
         public static readonly MaterialSkinManager materialSkinManager = MaterialSkinManager.Instance;
         public static readonly string ModulesFile = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Modules.json");
-        private OperIoc oi;
+        private OperIoc operIoc;
         private ControlMaps controlMap;
 
         public FormMain()
@@ -34,7 +34,7 @@ namespace SolteLor
                     (Accent) 0x531700, TextShade.WHITE);
             panelTop.BackColor = materialSkinManager.ColorScheme.PrimaryColor;
 
-            oi = new OperIoc();
+            operIoc = new OperIoc();
             GetMenus();
 
             Location = new Point(0, 0);
@@ -52,7 +52,7 @@ namespace SolteLor
 
         private void GetMenus()
         {
-            oi.Clear();
+            operIoc.Clear();
             controlMap = ControlMapOperation.GetControlMapsFromFile(ModulesFile);
             
             materialTabControl1.TabPages.Clear();
@@ -61,15 +61,15 @@ namespace SolteLor
             foreach (var level1 in controlMap.list)
             {
                 if (!level1.visible) continue;
-                var tabPage = CreateTagPage(level1);
+                var tabPage = CreateTabPage(level1);
                 materialTabControl1.TabPages.Add(tabPage);
                 var tabControl = CreateSkinTabControl(level1);
                 tabPage.Controls.Add(tabControl);
                 foreach (var level2 in level1.child)
                 {
                     if (!level2.visible) continue;
-                    var tagPage = CreateSkinTabPage(level2);
-                    tabControl.TabPages.Add(tagPage);
+                    var skinTabPage = CreateSkinTabPage(level2);
+                    tabControl.TabPages.Add(skinTabPage);
                 }
             }
         }
@@ -79,21 +79,21 @@ namespace SolteLor
             (module as IControl).ServiceLogicName = "HttpRequestLogic";
         }
 
-        TabPage CreateTagPage(ControlRelation info)
+        TabPage CreateTabPage(ControlRelation info)
         {
-            TabPage _tagPage = new TabPage();
-            _tagPage.SuspendLayout();
-            _tagPage.Location = new Point(4, 22);
-            _tagPage.Margin = new Padding(0, 3, 0, 0);
-            _tagPage.Name = info.name;
-            _tagPage.Size = new Size(728, 460);
-            _tagPage.TabIndex = materialTabControl1.TabPages.Count;
-            _tagPage.Text = info.title;
-            _tagPage.UseVisualStyleBackColor = true;
-            _tagPage.ResumeLayout(false);
-            _tagPage.Tag = info;
+            TabPage tabPage = new TabPage();
+            tabPage.SuspendLayout();
+            tabPage.Location = new Point(4, 22);
+            tabPage.Margin = new Padding(0, 3, 0, 0);
+            tabPage.Name = info.name;
+            tabPage.Size = new Size(728, 460);
+            tabPage.TabIndex = materialTabControl1.TabPages.Count;
+            tabPage.Text = info.title;
+            tabPage.UseVisualStyleBackColor = true;
+            tabPage.ResumeLayout(false);
+            tabPage.Tag = info;
 
-            return _tagPage;
+            return tabPage;
         }
 
         SkinTabControl CreateSkinTabControl(ControlRelation info)
@@ -165,7 +165,7 @@ namespace SolteLor
                 var info = tab.SelectedTab.Tag as ControlRelation;
                 if (!string.IsNullOrEmpty(info.name))
                 {
-                    var control = oi.GetUserControl(info.name);
+                    var control = operIoc.GetUserControl(info.name);
                     if (!control.IsNull())
                     {
                         SetServiceLogic(control);
