@@ -105,7 +105,7 @@ namespace SolteLor
             skinTabControl.BackColor = Color.FromArgb(97, 97, 97);
             skinTabControl.CloseRect = new Rectangle(2, 2, 12, 12);
             skinTabControl.Dock = DockStyle.Fill;
-            skinTabControl.Font = new Font("微软雅黑", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte) (134)));
+            skinTabControl.Font = new Font("微软雅黑", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 134);
             skinTabControl.HeadBack = null;
             skinTabControl.HotTrack = true;
             skinTabControl.IcoStateSwitch = true;
@@ -120,9 +120,7 @@ namespace SolteLor
             skinTabControl.PageBorderColor = Color.FromArgb(97, 97, 97);
             skinTabControl.PageCloseHover = ((Image) (resources.GetObject("skinTabControlStock.PageCloseHover")));
             skinTabControl.PageCloseNormal = ((Image) (resources.GetObject("skinTabControlStock.PageCloseNormal")));
-            skinTabControl.PageDown = ((Image) (Resources.tabpageSelected));
-            skinTabControl.PageBaseColor = Color.FromArgb(97, 97, 97);
-            skinTabControl.PageBorderColor = Color.FromArgb(97, 97, 97);
+            skinTabControl.PageDown = Resources.tabpageSelected;
             skinTabControl.PageDownTxtColor = Color.FromArgb(194, 161, 87);
             skinTabControl.PageHover = null;
             skinTabControl.PageHoverTxtColor = Color.FromArgb(187, 152, 75);
